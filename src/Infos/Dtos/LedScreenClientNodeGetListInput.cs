@@ -1,0 +1,26 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Zalvotia.Ics.LedScreen.Infos.Dtos;
+
+/// <summary>
+///     数据识别端查询参数
+/// </summary>
+[Serializable]
+public class LedScreenClientNodeGetListInput : PagedAndSortedResultRequestDto
+{
+    /// <summary>
+    ///     详细客户端
+    /// </summary>
+    public Guid? ClientId { get; set; }
+
+    /// <summary>
+    ///     名称
+    /// </summary>
+    public string Name { get; set; }
+
+    /// <summary>
+    ///     编码
+    /// </summary>
+    public string Code { get; set; }
+}
