@@ -41,11 +41,11 @@ foreach (var client in list.Items)
 
 var uploads = application.ServiceProvider.GetRequiredService<ILedScreenDataUploadAppService>();
 Guid node1 = Guid.NewGuid(), node2 = Guid.NewGuid();
-await uploads.SetWeightAsynbc(new SetWeightInputDto
+await uploads.SetWeightAsync(new SetWeightInputDto
 {
     Items = new List<SetWeightInputItemDto> { new() { NodeId = node1, Weight = 12.5 }, new() { NodeId = node2, Weight = 30 } }
 });
-await uploads.SetWenDuAsynbc(new SetWenDuInputDto
+await uploads.SetWenDuAsync(new SetWenDuInputDto
     { Items = new List<SetWenDuInputItemDto> { new() { NodeId = node2, WenDu = 4.2 } } });
 Console.WriteLine("Records:");
 foreach (var record in (await uploads.GetListAsync()).Items)

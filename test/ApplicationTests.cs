@@ -46,11 +46,11 @@ public class ApplicationTests
         application.Initialize();
         var service = application.ServiceProvider.GetRequiredService<ILedScreenDataUploadAppService>();
         Guid node1 = Guid.NewGuid(), node2 = Guid.NewGuid();
-        await service.SetWeightAsynbc(new SetWeightInputDto
+        await service.SetWeightAsync(new SetWeightInputDto
             { Items = new List<SetWeightInputItemDto> { new() { NodeId = node1, Weight = 1 }, new() { NodeId = node2, Weight = 2 } } });
-        await service.SetWenDuAsynbc(new SetWenDuInputDto
+        await service.SetWenDuAsync(new SetWenDuInputDto
             { Items = new List<SetWenDuInputItemDto> { new() { NodeId = node2, WenDu = 20 } } });
-        await service.SetWeightAsynbc(new SetWeightInputDto
+        await service.SetWeightAsync(new SetWeightInputDto
             { Items = new List<SetWeightInputItemDto> { new() { NodeId = node2, Weight = 5 } } });
 
         var records = (await service.GetListAsync()).Items.ToDictionary(r => r.NodeId);

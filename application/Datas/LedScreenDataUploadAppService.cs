@@ -17,7 +17,7 @@ public class LedScreenDataUploadAppService : ILedScreenDataUploadAppService, ISi
 {
     private readonly ConcurrentDictionary<Guid, LedScreenRecordDto> _records = new();
 
-    public Task SetWeightAsynbc(SetWeightInputDto input)
+    public Task SetWeightAsync(SetWeightInputDto input)
     {
         foreach (var item in input.Items)
             Set(item.NodeId, "Weight", item.Weight);
@@ -25,7 +25,7 @@ public class LedScreenDataUploadAppService : ILedScreenDataUploadAppService, ISi
         return Task.CompletedTask;
     }
 
-    public Task SetWenDuAsynbc(SetWenDuInputDto input)
+    public Task SetWenDuAsync(SetWenDuInputDto input)
     {
         foreach (var item in input.Items)
             Set(item.NodeId, "WenDu", item.WenDu);

@@ -12,9 +12,9 @@ namespace Zalvotia.Ics.LedScreen.Datas;
 
 public interface ILedScreenDataUploadAppService : IApplicationService
 {
-    Task SetWeightAsynbc(SetWeightInputDto input);
+    Task SetWeightAsync(SetWeightInputDto input);
 
-    Task SetWenDuAsynbc(SetWenDuInputDto input);
+    Task SetWenDuAsync(SetWenDuInputDto input);
 
     Task<ListResultDto<LedScreenRecordDto>> GetListAsync();
 }
